@@ -1,0 +1,8 @@
+using UnityEngine;
+
+namespace Meldator
+{
+    public abstract class MeldatorPhysicalHandData : MonoBehaviour
+    {
+    }
+}
